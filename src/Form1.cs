@@ -27,6 +27,7 @@ namespace ETasklist
         {
             ListView1.Items.Clear();
             foreach (var prog in Process.GetProcesses())
+            using (prog)
             {
                 // Only processes whose main window title is non-empty are listed, so background
                 // processes without a visible window are skipped.
