@@ -33,18 +33,18 @@ namespace ETasklist
                 // processes without a visible window are skipped.
                 if (Operators.CompareString(prog.MainWindowTitle, "", false) != 0)
                 {
-                    var temp = new System.Windows.Forms.ListViewItem(prog.ProcessName);
+                    var item = new System.Windows.Forms.ListViewItem(prog.ProcessName);
                     try
                     {
                         // Reading the main module can throw Win32Exception for processes this one
                         // may not inspect; such processes are left out entirely.
-                        temp.SubItems.Add(prog.MainModule.FileName);
+                        item.SubItems.Add(prog.MainModule.FileName);
                     }
                     catch (System.ComponentModel.Win32Exception)
                     {
                         continue;
                     }
-                    ListView1.Items.Add(temp);
+                    ListView1.Items.Add(item);
                 }
             }
         }
