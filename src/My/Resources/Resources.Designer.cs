@@ -23,8 +23,7 @@ namespace ETasklist.My.Resources
             {
                 if (object.ReferenceEquals(resourceMan, null))
                 {
-                    var temp = new ResourceManager("ETasklist.Resources", typeof(Resources).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new ResourceManager("ETasklist.Resources", typeof(Resources).Assembly);
                 }
 
                 return resourceMan;
