@@ -15,7 +15,7 @@ namespace ETasklist.My
 
         private static bool addedHandler;
 
-        private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+        private static object addedHandlerLockObject = new object();
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public MySettings()
@@ -37,12 +37,10 @@ namespace ETasklist.My
             {
                 if (!addedHandler)
                 {
-                    var withBlock = addedHandlerLockObject;
-                    ObjectFlowControl.CheckForSyncLockOnValueType(withBlock);
                     bool lockTaken = false;
                     try
                     {
-                        Monitor.Enter(withBlock, ref lockTaken);
+                        Monitor.Enter(addedHandlerLockObject, ref lockTaken);
                         if (!addedHandler)
                         {
                             MyProject.Application.Shutdown += AutoSaveSettings;
@@ -53,7 +51,7 @@ namespace ETasklist.My
                     {
                         if (lockTaken)
                         {
-                            Monitor.Exit(withBlock);
+                            Monitor.Exit(addedHandlerLockObject);
                         }
                     }
                 }
