@@ -24,7 +24,7 @@ namespace ETasklist
         {
             try
             {
-                if (!(disposing == false) && (components is object))
+                if (disposing && (components is object))
                 {
                     components.Dispose();
                 }
