@@ -211,17 +211,15 @@ namespace ETasklist
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private static void __ENCAddToList(object value)
         {
-            var list = __ENCList;
             bool lockTaken = false;
             int delta;
             try
             {
-                Monitor.Enter(list, ref lockTaken);
+                Monitor.Enter(__ENCList, ref lockTaken);
                 if (__ENCList.Count == __ENCList.Capacity)
                 {
                     delta = 0;
-                    var loopTo = __ENCList.Count - 1;
-                    for (int index = 0, loopTo1 = loopTo; index <= loopTo1; index++)
+                    for (int index = 0, loopTo = __ENCList.Count - 1; index <= loopTo; index++)
                     {
                         if (__ENCList[index].IsAlive)
                         {
@@ -235,12 +233,12 @@ namespace ETasklist
                     __ENCList.Capacity = __ENCList.Count;
                 }
 
-                __ENCList.Add(new System.WeakReference(RuntimeHelpers.GetObjectValue(value)));
+                __ENCList.Add(new System.WeakReference(value));
             }
             finally
             {
                 if (lockTaken)
-                    Monitor.Exit(list);
+                    Monitor.Exit(__ENCList);
             }
         }
 
