@@ -51,7 +51,7 @@ namespace ETasklist
             // Label1
             // 
             Label1.AutoSize = true;
-            Label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(162));
+            Label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 162);
             Label1.Location = new System.Drawing.Point(23, 23);
             Label1.Name = "Label1";
             Label1.Size = new System.Drawing.Size(129, 18);
