@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.CompilerServices;
 using System.Threading;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 namespace ETasklist
 {
     [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]

@@ -1,7 +1,5 @@
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 using System;
-using System.Runtime.CompilerServices;
 using System.Threading;
 namespace ETasklist.My
 {
